@@ -6,7 +6,6 @@ using System.Security.AccessControl;
 using System.Threading;
 using System.Media;
 using WebSocketSharp;
-using Transitions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -8,7 +8,6 @@ using System.Timers;
 using System.Windows.Forms;
 using WebSocketSharp;
 using Timer = System.Timers.Timer;
-using Transitions;
 using Newtonsoft.Json.Linq;
 using System.Resources;
 using System.Runtime.Remoting;

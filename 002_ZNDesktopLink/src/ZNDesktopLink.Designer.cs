@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WebSocketSharp;
 using System.Threading;
-using Transitions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO.Compression;

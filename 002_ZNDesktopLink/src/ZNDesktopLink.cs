@@ -6,11 +6,7 @@ using System.Net.Http;
 
 using Newtonsoft.Json;
 
-using Transitions.Classes;
-using Transitions.Enums;
-using Transitions.Extensions;
 
-using ZN_Desktop_Link.tools;
 using System.Media;
 
 namespace ZN_Desktop_Link

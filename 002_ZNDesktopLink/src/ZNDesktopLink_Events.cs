@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using WebSocketSharp;
-using Transitions;
 using Microsoft.Win32;
 
 namespace ZN_Desktop_Link

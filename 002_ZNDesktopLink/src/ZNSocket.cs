@@ -48,7 +48,7 @@ namespace ZN_Desktop_Link
                     // Only the first open or error after ConnectAsync matters here; whichever
                     // event is set first decides what WaitAny returns.
                     EventHandler onOpenHandler = (sender, e) => { connectedEvent.Set(); };
-                    EventHandler<ErrorEventArgs> onErrorHandler = (sender, e) => { errorEvent.Set(); };
+                    EventHandler<WebSocketSharp.ErrorEventArgs> onErrorHandler = (sender, e) => { errorEvent.Set(); };
 
                     // Handler’ları ekle
                     OnOpen += onOpenHandler;
@@ -153,7 +153,7 @@ namespace ZN_Desktop_Link
         {
         }
 
-        private void SafeOnError(object sender, ErrorEventArgs e)
+        private void SafeOnError(object sender, WebSocketSharp.ErrorEventArgs e)
         {
         }
 

@@ -61,6 +61,56 @@ namespace ZN_Desktop_Link
             this._reset = reset;
         }
 
+        /// <summary>
+        /// Builds the move and layout panels of an overlay that has no designer file of its own,
+        /// with content filling the layout.
+        /// </summary>
+        protected void InitializeOverlay(string name, Control content)
+        {
+            move = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, RowCount = 1, Visible = false };
+            moveInstructions = new Label { AutoSize = true, Dock = DockStyle.Fill, ForeColor = System.Drawing.Color.Silver, Text = "Click + Drag\nto move overlay", TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Cursor = Cursors.SizeAll };
+            moveInstructions.MouseDown += drag_MouseDown;
+            moveInstructions.MouseMove += drag_MouseMove;
+            move.Controls.Add(moveInstructions, 0, 0);
+            layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 1, RowCount = 1, Padding = new Padding(5) };
+            layout.Controls.Add(content, 0, 0);
+            Controls.Add(move);
+            Controls.Add(layout);
+
+            Name = name;
+            Text = name;
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            BackColor = System.Drawing.Color.Black;
+            ForeColor = System.Drawing.Color.White;
+            ControlBox = false;
+            FormBorderStyle = FormBorderStyle.None;
+            Opacity = 0.5;
+            ShowIcon = false;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+            TopMost = true;
+        }
+
+        /// <summary>
+        /// Drags an unlocked overlay, keeping it inside the current screen.
+        /// </summary>
+        protected void drag_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+                MouseDownLocation = e.Location;
+        }
+
+        protected void drag_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && !_lockedpos)
+            {
+                var bounds = _cur_screen.Bounds;
+                Left = Math.Max(bounds.X, Math.Min(bounds.Right - Width, Left + e.X - MouseDownLocation.X));
+                Top = Math.Max(bounds.Y, Math.Min(bounds.Bottom - Height, Top + e.Y - MouseDownLocation.Y));
+            }
+        }
+
         public void Position(bool locked)
         {
             this._lockedpos = locked;

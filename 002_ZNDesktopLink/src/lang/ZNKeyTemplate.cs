@@ -53,6 +53,54 @@ namespace ZN_Desktop_Link.lang
         public string obamboHotkey;
 
         /// <summary>
+        /// The US defaults, in the form Keys.ToString() gives ("D1, Shift"). A language's ZNKey
+        /// sets again the fields whose key sits elsewhere on its keyboard.
+        /// </summary>
+        public ZNKeyTemplate()
+        {
+            menuFlipHotkey = "Oemtilde";
+            timerHotkey = "D1";
+            cooldownHotkey = "D2";
+            huntHotkey = "D3";
+            soundHotkey = "D5";
+            bpmTapHotkey = "Space";
+            bpmResetHotkey = "D4";
+            emf5Hotkey = "D1, Shift";
+            ultravioletHotkey = "D2, Shift";
+            writingHotkey = "D3, Shift";
+            freezingHotkey = "D4, Shift";
+            dotsHotkey = "D5, Shift";
+            ghostorbsHotkey = "D6, Shift";
+            spiritboxHotkey = "D7, Shift";
+            resetHotkey = "R, Alt";
+            overlayHotkey = "Oemtilde, Control";
+            ghostOverlayHotkey = "Oemtilde, Alt";
+            ghostInfoOverlayHotkey = "D1, Alt";
+            sanityOverlayHotkey = "Oemtilde, Shift";
+            checklistOverlayHotkey = "Oemtilde, Shift, Control";
+            chatHotkey = "Oem7";
+            cycleGhostUpHotkey = "Oem6";
+            cycleGhostDownHotkey = "OemOpenBrackets";
+            cycleSelectGhostHotkey = "Return";
+            notGhostHotkey = "Return, Shift";
+            cycleSanityUpHotkey = "Right";
+            cycleSanityDownHotkey = "Left";
+            sanityToggleHotkey = "mMiddle";
+            sanityAddHotkey = "Up";
+            sanityRemoveHotkey = "Down";
+            sanityResetHotkey = "OemQuestion";
+            sanityRestoreHotkey = "Up, Control";
+            mapShowHotkey = "M";
+            cycleMapUpHotkey = "OemPeriod";
+            cycleMapDownHotkey = "Oemcomma";
+            cycleMapTypeUpHotkey = "OemPeriod, Shift";
+            cycleMapTypeDownHotkey = "Oemcomma, Shift";
+            toggleEventMapsHotkey = "K";
+            bloodmoonHotkey = "B, Alt";
+            obamboHotkey = "O";
+        }
+
+        /// <summary>
         /// Maps key names to labels; subclasses must fill it before ParseKeyCode is called.
         /// </summary>
         protected Dictionary<string, string> _keys;

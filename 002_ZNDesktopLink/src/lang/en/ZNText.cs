@@ -19,7 +19,7 @@ namespace ZN_Desktop_Link.lang.en
         public ZNText()
         {
             // Trailing spaces in values are part of the text. " is available!" is appended after a
-            // version string, and "Speed " is followed by a number, so trimming these values would
+            // version string, and "BPM " is followed by a number, so trimming these values would
             // join the words together.
             _texts = new Dictionary<string, string>
             {
@@ -70,7 +70,7 @@ namespace ZN_Desktop_Link.lang.en
                 { "[[overlay.smudge]]", "Smudge" },
                 { "[[overlay.cooldown]]", "Cooldown" },
                 { "[[overlay.hunt]]", "Hunt" },
-                { "[[overlay.bpm]]", "Speed " },
+                { "[[overlay.bpm]]", "BPM " },
                 { "[[overlay.speed]]", "Speed" },
                 { "[[overlay.emf5]]", "EMF 5" },
                 { "[[overlay.ultraviolet]]", "Ultraviolet" },

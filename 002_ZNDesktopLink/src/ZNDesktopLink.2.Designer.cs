@@ -490,11 +490,11 @@ namespace ZN_Desktop_Link
             this.eulaLayout.ColumnCount = 2;
             this.eulaLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.eulaLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.eulaLayout.Controls.Add(this.declineEULAButton, 1, 3);
+            this.eulaLayout.Controls.Add(this.declineEULAButton, 0, 4);
             this.eulaLayout.Controls.Add(this.label4, 0, 3);
             this.eulaLayout.Controls.Add(this.label2, 0, 1);
             this.eulaLayout.Controls.Add(this.textBox1, 0, 2);
-            this.eulaLayout.Controls.Add(this.acceptEULAButton, 0, 4);
+            this.eulaLayout.Controls.Add(this.acceptEULAButton, 1, 4);
             this.eulaLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eulaLayout.Location = new System.Drawing.Point(0, 0);
             this.eulaLayout.Name = "eulaLayout";

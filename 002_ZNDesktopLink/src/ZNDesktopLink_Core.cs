@@ -58,7 +58,14 @@ namespace ZN_Desktop_Link
         private const int min_scale = -5;
         private const int max_scale = 5;
 
-        public ZNDesktopLink()
+        public ZNDesktopLink() : this(Environment.GetCommandLineArgs().Skip(1).ToArray())
+        {
+        }
+
+        /// <summary>
+        /// The first argument, if any, is a Link ID to link with at start.
+        /// </summary>
+        public ZNDesktopLink(string[] args)
         {
             InitializeComponent();
             KeyPreview = true;
@@ -81,8 +88,8 @@ namespace ZN_Desktop_Link
             var positions = new[] { "overlay", "ghostOverlay", "sanityOverlay", "checklist", "chat" };
             for (int i = 0; i < positions.Length; i++)
             {
-                defaults[positions[i] + "PositionX"] = (i * 220).ToString();
-                defaults[positions[i] + "PositionY"] = "0";
+                defaults[positions[i] + "PositionX"] = "0";
+                defaults[positions[i] + "PositionY"] = (i * 250).ToString();
             }
             _keys.SetupKeyConfig(defaults);
             key_codes = _keys.ReadKeyConfig();
@@ -136,10 +143,9 @@ namespace ZN_Desktop_Link
             for (; steps > 0; steps--) scaleUpButton_Click(this, EventArgs.Empty);
             for (; steps < 0; steps++) scaleDownButton_Click(this, EventArgs.Empty);
 
-            string[] args = Environment.GetCommandLineArgs();
-            if (args.Length > 1 && args[1].Length > 0)
+            if (args.Length > 0 && args[0].Length > 0)
             {
-                _pre_link_id = args[1];
+                _pre_link_id = args[0];
                 connectLinkID.Text = _pre_link_id;
             }
 

@@ -21,10 +21,10 @@ namespace ZNDesktopLink.Tests
             Registry.CurrentUser.DeleteSubKeyTree(ConfigKey, false);
         }
 
-        public static ZN_Desktop_Link.ZNDesktopLink NewForm(string culture = "en-US")
+        public static ZN_Desktop_Link.ZNDesktopLink NewForm(string culture = "en-US", params string[] args)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
-            var form = new ZN_Desktop_Link.ZNDesktopLink();
+            var form = new ZN_Desktop_Link.ZNDesktopLink(args);
             form.Show();
             return form;
         }

@@ -84,6 +84,17 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
+        public void RelayedHotkeysReachTheSiteWithTheSanityValue()
+        {
+            var form = Linked();
+            Send(form, "{\"action\":\"RESET\"}");
+            InputTests.Press(form, Keys.Right);
+            InputTests.Press(form, Keys.Down);
+            WaitFor(() => Get<sanity_overlay>(form, "sanity_overlay_form").sanityValue.Text == "95%");
+            form.Close();
+        }
+
+        [Fact]
         public void GhostOverlayDoubleClicksSelectThenKillAGhost()
         {
             var form = Linked();

@@ -149,6 +149,7 @@ namespace ZN_Desktop_Link
                 connectLinkID.Text = _pre_link_id;
             }
 
+            CheckForUpdate();
             StartInput();
         }
 

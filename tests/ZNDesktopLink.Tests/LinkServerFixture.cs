@@ -17,11 +17,15 @@ namespace ZNDesktopLink.Tests
         public const string LinkId = "TESTID";
         private readonly Process _server;
 
-        public LinkServerFixture()
+        public LinkServerFixture() : this("0.0.0.0")
+        {
+        }
+
+        internal LinkServerFixture(string version)
         {
             string exe = Path.Combine(Path.GetDirectoryName(typeof(LinkServerFixture).Assembly.Location), "LinkServer.exe");
             bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            _server = Process.Start(new ProcessStartInfo(windows ? exe : "mono", (windows ? "" : "\"" + exe + "\" ") + "--link " + LinkId + " --version 99.0.0.0")
+            _server = Process.Start(new ProcessStartInfo(windows ? exe : "mono", (windows ? "" : "\"" + exe + "\" ") + "--link " + LinkId + " --version " + version)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,

@@ -225,11 +225,12 @@ namespace ZN_Desktop_Link
 
         /// <summary>
         /// Puts the stored values into the settings controls. Their handlers run as the values
-        /// change and apply them to the overlays. Stream friendly goes first because it also sets
-        /// the transparency box.
+        /// change and apply them to the overlays. Stream friendly comes after the opacity, whose
+        /// value it overrides, and before the transparency box, which it also sets.
         /// </summary>
         private void LoadSettings()
         {
+            settingOpacity.Value = decimal.Parse(key_codes["backOpacity"], CultureInfo.InvariantCulture);
             streamFriendly.Checked = key_codes["twitchSafe"] == "true";
             transparentBackground.Checked = key_codes["backTransparent"] == "true";
             showOverlay.Checked = key_codes["showOverlay"] == "true";
@@ -242,7 +243,6 @@ namespace ZN_Desktop_Link
             overlay_form.SetReset(resetTimer.Checked);
             waitForPhasmoFocus.Checked = key_codes["waitForPhasmoFocus"] == "true";
             hideOnPhasmoFocus.Checked = key_codes["hideOnPhasmoFocus"] == "true";
-            settingOpacity.Value = decimal.Parse(key_codes["backOpacity"], CultureInfo.InvariantCulture);
 
             settingTextColor.Text = key_codes["textColor"];
             settingBackColor.Text = key_codes["backColor"];
@@ -257,11 +257,6 @@ namespace ZN_Desktop_Link
             SetSanityOverlayBackColor(key_codes["backColor"]);
             SetMapOverlayBackColor(key_codes["backColor"]);
             SetChecklistOverlayBackColor(key_codes["backColor"]);
-            SetOverlayTransparent(transparentBackground.Checked);
-            SetGhostOverlayTransparent(transparentBackground.Checked);
-            SetSanityOverlayTransparent(transparentBackground.Checked);
-            SetMapOverlayTransparent(transparentBackground.Checked);
-            SetChecklistOverlayTransparent(transparentBackground.Checked);
             SetChatOverlayTransparent(transparentBackground.Checked);
             SetGhostInfoVisibility(showGhostInfo.Checked);
 

@@ -63,7 +63,7 @@ namespace ZN_Desktop_Link
 
         /// <summary>
         /// Sets the global hooks, starts the worker that takes their input and the watch on the
-        /// game's focus. The hooks are removed when the form closes.
+        /// game's focus. The hooks are removed when the form is closed and disposed.
         /// </summary>
         private void StartInput()
         {
@@ -72,11 +72,12 @@ namespace ZN_Desktop_Link
             IntPtr module = Marshal.GetHINSTANCE(typeof(ZNDesktopLink).Module);
             _keyboardHook = SetWindowsHookEx(WH_KEYBOARD_LL, _keyboardProc, module, 0);
             _mouseHook = SetWindowsHookEx(WH_MOUSE_LL, _mouseProc, module, 0);
-            FormClosed += (sender, e) =>
+            Disposed += (sender, e) =>
             {
                 UnhookWindowsHookEx(_keyboardHook);
                 UnhookWindowsHookEx(_mouseHook);
-                _focusWatch.Stop();
+                _timerTick.Dispose();
+                _focusWatch.Dispose();
             };
 
             _inputWorker = new Thread(InputLoop) { IsBackground = true, Name = "input" };
@@ -138,7 +139,10 @@ namespace ZN_Desktop_Link
             {
                 _inputSignal.WaitOne();
                 while (_running && _inputQueue.TryDequeue(out string key))
-                    RunOnUI(() => HandleInput(key));
+                {
+                    string input = key;
+                    RunOnUI(() => HandleInput(input));
+                }
             }
         }
 

@@ -69,6 +69,8 @@ namespace ZN_Desktop_Link
         {
             InitializeComponent();
             KeyPreview = true;
+            _ui = new WindowsFormsSynchronizationContext();
+            _ui_thread = Thread.CurrentThread.ManagedThreadId;
 
             SetLanguage(CultureInfo.CurrentUICulture);
 

@@ -20,6 +20,8 @@ namespace ZN_Desktop_Link
         private bool _linked;
         private string _link_id;
         private string _selected_ghost = "None";
+        private SynchronizationContext _ui;
+        private int _ui_thread;
 
         /// <summary>
         /// The addresses in the exe's own config file, which hold also when another program
@@ -30,13 +32,16 @@ namespace ZN_Desktop_Link
             return ConfigurationManager.OpenExeConfiguration(typeof(ZNDesktopLink).Assembly.Location).AppSettings.Settings[name].Value;
         }
 
+        /// <summary>
+        /// Runs the action on the thread that made the form, also before its window exists.
+        /// </summary>
         private void RunOnUI(Action action)
         {
             if (IsDisposed) return;
-            if (InvokeRequired)
-                BeginInvoke(action);
-            else
+            if (Thread.CurrentThread.ManagedThreadId == _ui_thread)
                 action();
+            else
+                _ui.Post(state => { if (!IsDisposed) action(); }, null);
         }
 
         /***********/

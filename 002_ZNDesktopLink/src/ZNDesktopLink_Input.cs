@@ -56,6 +56,7 @@ namespace ZN_Desktop_Link
         private HookProc _keyboardProc, _mouseProc;
         private IntPtr _keyboardHook, _mouseHook;
         private bool _shift, _control, _alt;
+        private Keys _lone_modifier;
         private readonly Dictionary<Label, Stopwatch> _timers = new Dictionary<Label, Stopwatch>();
         private Timer _timerTick;
         private System.Windows.Forms.Timer _focusWatch;
@@ -92,7 +93,9 @@ namespace ZN_Desktop_Link
 
         /// <summary>
         /// A key-down becomes the key with the modifiers held, in the form Keys.ToString() gives
-        /// ("D1, Shift"). The modifiers are followed from the hook's own downs and ups.
+        /// ("D1, Shift"). The modifiers are followed from the hook's own downs and ups; a
+        /// modifier counts as a key of its own ("LControlKey, Control") when it is released
+        /// without another key pressed meanwhile, so that it can also start a combination.
         /// </summary>
         private IntPtr KeyboardHookProc(int nCode, IntPtr wParam, IntPtr lParam)
         {
@@ -103,11 +106,18 @@ namespace ZN_Desktop_Link
                 if (down || message == WM_KEYUP || message == WM_SYSKEYUP)
                 {
                     Keys key = (Keys)Marshal.ReadInt32(lParam);
+                    bool modifier = true;
                     if (key == Keys.ShiftKey || key == Keys.LShiftKey || key == Keys.RShiftKey) _shift = down;
-                    if (key == Keys.ControlKey || key == Keys.LControlKey || key == Keys.RControlKey) _control = down;
-                    if (key == Keys.Menu || key == Keys.LMenu || key == Keys.RMenu) _alt = down;
-                    if (down)
-                        QueueInput((key | (_shift ? Keys.Shift : 0) | (_control ? Keys.Control : 0) | (_alt ? Keys.Alt : 0)).ToString());
+                    else if (key == Keys.ControlKey || key == Keys.LControlKey || key == Keys.RControlKey) _control = down;
+                    else if (key == Keys.Menu || key == Keys.LMenu || key == Keys.RMenu) _alt = down;
+                    else modifier = false;
+
+                    Keys pressed = key | (_shift ? Keys.Shift : 0) | (_control ? Keys.Control : 0) | (_alt ? Keys.Alt : 0);
+                    if (down && !modifier)
+                        QueueInput(pressed.ToString());
+                    else if (!down && modifier && (_lone_modifier & Keys.KeyCode) == key)
+                        QueueInput(_lone_modifier.ToString());
+                    _lone_modifier = down && modifier ? pressed : Keys.None;
                 }
             }
             return CallNextHookEx(_keyboardHook, nCode, wParam, lParam);

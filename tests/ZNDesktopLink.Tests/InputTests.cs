@@ -62,7 +62,7 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
-        public void ACaptureBindsTheNextKeyButNotALeftClick()
+        public void ACaptureBindsACombinationOrALoneModifierButNotALeftClick()
         {
             using (var form = NewForm())
             {
@@ -72,9 +72,13 @@ namespace ZNDesktopLink.Tests
                 Marshal.FreeHGlobal(data);
                 Pump(200);
                 Assert.True(Get<bool>(form, "_isSetting"));
-                Press(form, Keys.K);
-                WaitFor(() => Get<Label>(form, "timerHotkeyLabel").Text == "[k]");
-                Assert.Equal("K", Get<Dictionary<string, string>>(form, "key_codes")["timerHotkey"]);
+                Press(form, Keys.LShiftKey, Keys.K);
+                WaitFor(() => Get<Label>(form, "timerHotkeyLabel").Text == "[shift+k]");
+                Assert.Equal("K, Shift", Get<Dictionary<string, string>>(form, "key_codes")["timerHotkey"]);
+
+                Click(form, "cooldownButton");
+                Press(form, Keys.LControlKey);
+                WaitFor(() => Get<Label>(form, "cooldownHotkeyLabel").Text == "[ctrl]");
             }
         }
 

@@ -242,7 +242,6 @@ namespace ZN_Desktop_Link
             showChecklist.Checked = key_codes["showChecklistOverlay"] == "true";
             showEvidence.Checked = key_codes["showEvidence"] == "true";
             resetTimer.Checked = key_codes["resetTimerOnClick"] == "true";
-            overlay_form.SetReset(resetTimer.Checked);
             waitForPhasmoFocus.Checked = key_codes["waitForPhasmoFocus"] == "true";
             hideOnPhasmoFocus.Checked = key_codes["hideOnPhasmoFocus"] == "true";
 

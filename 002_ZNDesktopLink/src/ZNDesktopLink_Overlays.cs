@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,11 +14,6 @@ namespace ZN_Desktop_Link
         /// </summary>
         private void SetVisible(Form form, bool visible, bool linkedOnly)
         {
-            if (form.InvokeRequired)
-            {
-                form.BeginInvoke((Action)(() => SetVisible(form, visible, linkedOnly)));
-                return;
-            }
             if (visible && (!linkedOnly || IsLinked))
                 form.Show();
             else

@@ -31,7 +31,6 @@ namespace ZNDesktopLink.Tests
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
             });
-            _server.OutputDataReceived += (s, e) => { };
             _server.BeginOutputReadLine();
             for (int i = 0; i < 100; i++)
             {

@@ -93,7 +93,7 @@ namespace ZN_Desktop_Link
 
         /// <summary>
         /// A key-down becomes the key with the modifiers held, in the form Keys.ToString() gives
-        /// ("D1, Shift"). The modifiers are followed from the hook's own downs and ups; a
+        /// on Windows ("D1, Shift"). The modifiers are followed from the hook's own downs and ups; a
         /// modifier counts as a key of its own ("LControlKey, Control") when it is released
         /// without another key pressed meanwhile, so that it can also start a combination.
         /// </summary>
@@ -114,13 +114,30 @@ namespace ZN_Desktop_Link
 
                     Keys pressed = key | (_shift ? Keys.Shift : 0) | (_control ? Keys.Control : 0) | (_alt ? Keys.Alt : 0);
                     if (down && !modifier)
-                        QueueInput(pressed.ToString());
+                        QueueInput(KeyName(pressed));
                     else if (!down && modifier && (_lone_modifier & Keys.KeyCode) == key)
-                        QueueInput(_lone_modifier.ToString());
+                        QueueInput(KeyName(_lone_modifier));
                     _lone_modifier = down && modifier ? pressed : Keys.None;
                 }
             }
             return CallNextHookEx(_keyboardHook, nCode, wParam, lParam);
+        }
+
+        /// <summary>
+        /// Names that some keys share with another: Mono's Keys.ToString() gives the other one,
+        /// while the stored bindings and the label tables use these.
+        /// </summary>
+        private static readonly Dictionary<Keys, string> _key_names = new Dictionary<Keys, string>
+        {
+            { Keys.Return, "Return" }, { Keys.Oem6, "Oem6" }, { Keys.OemOpenBrackets, "OemOpenBrackets" },
+            { Keys.Oem5, "Oem5" }, { Keys.OemBackslash, "OemBackslash" }
+        };
+
+        private static string KeyName(Keys keys)
+        {
+            string name = keys.ToString();
+            Keys code = keys & Keys.KeyCode;
+            return _key_names.ContainsKey(code) ? _key_names[code] + name.Substring(code.ToString().Length) : name;
         }
 
         private IntPtr MouseHookProc(int nCode, IntPtr wParam, IntPtr lParam)

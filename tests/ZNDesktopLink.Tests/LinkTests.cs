@@ -95,6 +95,23 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
+        public void TheGhostHotkeysStepAndSelectWithTheirWindowsNames()
+        {
+            var form = Linked();
+            Send(form, "{\"action\":\"RESET\"}");
+            var ghosts = Get<ghost_overlay>(form, "ghost_overlay_form");
+            InputTests.Press(form, Keys.Oem6);
+            WaitFor(() => ghosts.cur_ghost != "None");
+            InputTests.Press(form, Keys.Return);
+            WaitFor(() => Get<overlay>(form, "overlay_form").ghost.Text == ghosts.cur_ghost);
+
+            Click(form, "timerButton");
+            InputTests.Press(form, Keys.Oem6);
+            WaitFor(() => Get<Label>(form, "timerHotkeyLabel").Text == "[]]");
+            form.Close();
+        }
+
+        [Fact]
         public void GhostOverlayDoubleClicksSelectThenKillAGhost()
         {
             var form = Linked();

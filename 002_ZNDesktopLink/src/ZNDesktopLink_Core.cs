@@ -87,12 +87,14 @@ namespace ZN_Desktop_Link
             defaults["backOpacity"] = "50";
             defaults["scale"] = "0";
             defaults["overlayScreen"] = Screen.PrimaryScreen.DeviceName.Substring(4);
-            var positions = new[] { "overlay", "ghostOverlay", "sanityOverlay", "checklist", "chat" };
+            var positions = new[] { "overlay", "ghostOverlay", "sanityOverlay", "checklist" };
             for (int i = 0; i < positions.Length; i++)
             {
                 defaults[positions[i] + "PositionX"] = "0";
                 defaults[positions[i] + "PositionY"] = (i * 250).ToString();
             }
+            defaults["chatPositionX"] = "500";
+            defaults["chatPositionY"] = "0";
             _keys.SetupKeyConfig(defaults);
             key_codes = _keys.ReadKeyConfig();
 
@@ -233,8 +235,9 @@ namespace ZN_Desktop_Link
         private void LoadSettings()
         {
             settingOpacity.Value = decimal.Parse(key_codes["backOpacity"], CultureInfo.InvariantCulture);
+            bool transparent = key_codes["backTransparent"] == "true";
             streamFriendly.Checked = key_codes["twitchSafe"] == "true";
-            transparentBackground.Checked = key_codes["backTransparent"] == "true";
+            transparentBackground.Checked = transparent;
             showOverlay.Checked = key_codes["showOverlay"] == "true";
             showGhostOverlay.Checked = key_codes["showGhostOverlay"] == "true";
             showGhostInfo.Checked = key_codes["showGhostInfo"] == "true";
@@ -367,12 +370,8 @@ namespace ZN_Desktop_Link
 
         private void ZNDesktopLink_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Escape) return;
-
-            if (_isSetting)
+            if (e.KeyCode == Keys.Escape && _isSetting)
                 HandleKeySet(e.KeyCode.ToString(), "esc");
-            else if (morePanel.Visible)
-                ShowPanel(runningPanel);
         }
 
         /*********/

@@ -390,9 +390,7 @@ namespace ZN_Desktop_Link
                 {
                     key_codes["sanityToggleHotkey"] = key;
 
-                    // Unlike the other branches, this label is built by running display_key
-                    // through ParseKeyCode rather than showing display_key directly.
-                    SetLabel(sanityToggleHotkeyLabel, "[" + _keys.ParseKeyCode(display_key) + "]");
+                    SetLabel(sanityToggleHotkeyLabel, "[" + display_key + "]");
                     SetButtonLabel(sanityToggleButton, _text.Translate("[[running.change]]"));
                     enableAllButtons();
 

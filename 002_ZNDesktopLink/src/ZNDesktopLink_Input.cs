@@ -261,21 +261,27 @@ namespace ZN_Desktop_Link
         }
 
         /// <summary>
-        /// With "Hide Overlays When Game Not Focused", the shown overlays hide while the game's
-        /// window is not in the foreground and come back when it is.
+        /// With "Hide Overlays When Game Not Focused", every overlay hides while the game's
+        /// window is not in the foreground, also one shown meanwhile. When the game has the focus
+        /// again, each overlay comes back that its setting still shows, and the chat and map
+        /// that were hidden.
         /// </summary>
         private void WatchGameFocus()
         {
             bool hide = key_codes["hideOnPhasmoFocus"] == "true" && !IsGameFocused();
-            if (hide && _focus_hidden == null)
+            if (hide)
             {
-                _focus_hidden = new List<Form> { overlay_form, ghost_overlay_form, sanity_overlay_form, checklist_form, chat_box, map_form }.Where(f => f.Visible).ToList();
-                _focus_hidden.ForEach(f => f.Hide());
+                var shown = new List<Form> { overlay_form, ghost_overlay_form, sanity_overlay_form, checklist_form, chat_box, map_form }.Where(f => f.Visible).ToList();
+                shown.ForEach(f => f.Hide());
+                _focus_hidden = (_focus_hidden ?? new List<Form>()).Union(shown).ToList();
             }
-            else if (!hide && _focus_hidden != null)
+            else if (_focus_hidden != null)
             {
                 if (_linked)
-                    _focus_hidden.ForEach(f => f.Show());
+                {
+                    ShowOverlays(true);
+                    _focus_hidden.Where(f => f == chat_box || f == map_form).ToList().ForEach(f => f.Show());
+                }
                 _focus_hidden = null;
             }
         }

@@ -112,6 +112,7 @@ namespace ZN_Desktop_Link
             ((Label)sender).Font = new Font(((Label)sender).Font, FontStyle.Bold);
             set_sanity_label(((Label)sender).Text);
             cur_sanity = ((Label)sender).Text;
+            _idx = _sanity_labels.IndexOf((Label)sender);
         }
 
         public void sanityNext()

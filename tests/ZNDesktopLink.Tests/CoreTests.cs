@@ -35,6 +35,21 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
+        public void StreamFriendlyKeepsTheStoredTransparencyOverARestart()
+        {
+            using (var form = NewForm())
+            {
+                Get<CheckBox>(form, "streamFriendly").Checked = true;
+                Get<CheckBox>(form, "transparentBackground").Checked = false;
+            }
+            using (var form = NewForm())
+            {
+                Assert.True(Get<CheckBox>(form, "streamFriendly").Checked);
+                Assert.False(Get<CheckBox>(form, "transparentBackground").Checked);
+            }
+        }
+
+        [Fact]
         public void StartShowsTheEulaUntilItIsAccepted()
         {
             using (var form = NewForm())

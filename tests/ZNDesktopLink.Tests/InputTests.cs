@@ -34,7 +34,7 @@ namespace ZNDesktopLink.Tests
             Call(form, "KeyboardHookProc", 0, (IntPtr)message, data);
         }
 
-        private static void Pump(int ms)
+        public static void Pump(int ms)
         {
             var watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < ms) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
@@ -83,15 +83,10 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
-        public void FocusSettingsFollowTheGameWindow()
+        public void HotkeysWaitForTheGameWindow()
         {
             using (var form = NewForm())
             {
-                var overlay = Get<overlay>(form, "overlay_form");
-                Call(form, "SetVisible", overlay, true, false);
-                Get<CheckBox>(form, "hideOnPhasmoFocus").Checked = true;
-                WaitFor(() => !overlay.Visible);
-
                 Get<CheckBox>(form, "waitForPhasmoFocus").Checked = true;
                 Press(form, Keys.LControlKey, Keys.Oemtilde);
                 Pump(300);

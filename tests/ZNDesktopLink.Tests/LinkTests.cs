@@ -127,6 +127,32 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
+        public void OverlaysStayHiddenWhileTheGameIsNotFocused()
+        {
+            var form = NewForm();
+            Get<CheckBox>(form, "hideOnPhasmoFocus").Checked = true;
+            InputTests.Pump(600);
+            Get<TextBox>(form, "connectLinkID").Text = LinkServerFixture.LinkId;
+            Click(form, "connectButton");
+            WaitFor(() => Get<Panel>(form, "runningPanel").Visible);
+            var overlay = Get<overlay>(form, "overlay_form");
+            var ghosts = Get<ghost_overlay>(form, "ghost_overlay_form");
+            WaitFor(() => !overlay.Visible && !ghosts.Visible);
+
+            InputTests.Press(form, Keys.LControlKey, Keys.Oemtilde);
+            WaitFor(() => !Get<CheckBox>(form, "showOverlay").Checked);
+            using (var game = new Form { Text = "Phasmophobia" })
+            {
+                game.Show();
+                WaitFor(() => game.Visible);
+                System.Diagnostics.Process.Start("xdotool", "search --name Phasmophobia windowfocus").WaitForExit();
+                WaitFor(() => ghosts.Visible);
+                Assert.False(overlay.Visible);
+            }
+            form.Close();
+        }
+
+        [Fact]
         public void DisconnectThenReconnect()
         {
             var form = Linked();

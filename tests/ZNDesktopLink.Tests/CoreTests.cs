@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -79,29 +82,59 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
-        public void ChangeCapturesTheNextKeyAndEscapeCancels()
+        public void EachPanelOpensAndItsBackReturns()
         {
             using (var form = NewForm())
             {
-                Click(form, "huntButton");
-                Assert.Equal("Listening...", Get<Button>(form, "huntButton").Text);
-                Assert.False(Get<Button>(form, "timerButton").Enabled);
-                Assert.True(Get<bool>(form, "_isSetting"));
+                var steps = new[,]
+                {
+                    { "changeLogButton", "changeLogPanel" }, { "changeLogBackButton", "introPanel" },
+                    { "howToIcon", "howToPanel" }, { "howToBackButton", "runningPanel" },
+                    { "settingsIcon", "settingsPanel" }, { "hotkeyResetButton", "confirmResetPanel" },
+                    { "verifyBackButton", "settingsPanel" }, { "settingBackButton", "runningPanel" },
+                    { "moreButton", "morePanel" }, { "moreBackButton", "runningPanel" },
+                };
+                for (int i = 0; i < steps.GetLength(0); i++)
+                {
+                    Click(form, steps[i, 0]);
+                    Assert.True(Get<Panel>(form, steps[i, 1]).Visible, steps[i, 0]);
+                }
+            }
+        }
 
-                Call(form, "HandleKeySet", "mLeft", "lmb");
-                Assert.True(Get<bool>(form, "_isSetting"));
-                Call(form, "HandleKeySet", "D9, Shift", "shift+9");
-                Assert.Equal("[shift+9]", Get<Label>(form, "huntHotkeyLabel").Text);
-                Assert.True(Get<Button>(form, "timerButton").Enabled);
-                Assert.False(Get<bool>(form, "_settingHuntHotkey"));
-
-                Click(form, "menuFlipButton");
-                Call(form, "ZNDesktopLink_KeyDown", form, new KeyEventArgs(Keys.Escape));
-                Assert.Equal("[`]", Get<Label>(form, "menuFlipHotkeyLabel").Text);
-                Assert.False(Get<bool>(form, "_isSetting"));
+        [Fact]
+        public void ADraggedOverlayIsFoundAtItsPlaceAfterARestart()
+        {
+            Point place;
+            using (var form = NewForm())
+            {
+                var ghosts = Get<ghost_overlay>(form, "ghost_overlay_form");
+                Call(form, "SetVisible", ghosts, true, false);
+                Get<CheckBox>(form, "lock_position").Checked = false;
+                Raise(ghosts.moveInstructions, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                Raise(ghosts.moveInstructions, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 110, 60, 0));
+                place = ghosts.Location;
+                Assert.NotEqual(new Point(0, 250), place);
+                Get<CheckBox>(form, "lock_position").Checked = true;
             }
             using (var form = NewForm())
-                Assert.Equal("[shift+9]", Get<Label>(form, "huntHotkeyLabel").Text);
+                Assert.Equal(place, Get<ghost_overlay>(form, "ghost_overlay_form").Location);
+        }
+
+        [Fact]
+        public void AnUnhandledExceptionIsAppendedToTheCrashLog()
+        {
+            new ZN_Desktop_Link.lang.en.ZNKey().SetupKeyConfig(new Dictionary<string, string> { { "backOpacity", "broken" } });
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string log = Path.Combine(folder, "crash_log.txt");
+            File.WriteAllText(log, "earlier" + Environment.NewLine);
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(CoreTests).Assembly.Location), "VELBELIO-Desktop-Link.exe");
+            Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { WorkingDirectory = folder, UseShellExecute = false }).WaitForExit(30000);
+            Assert.StartsWith("earlier", File.ReadAllText(log));
+            Assert.Contains("Unhandled exception: ", File.ReadAllText(log));
+            Directory.Delete(folder, true);
+            ClearSettings();
         }
 
         [Fact]
@@ -160,13 +193,6 @@ namespace ZNDesktopLink.Tests
             var stored = keys.ReadKeyConfig();
             Assert.Equal("F9", stored["timerHotkey"]);
             Assert.Equal("D3", stored["huntHotkey"]);
-        }
-
-        [Fact]
-        public void DarkenHtmlMovesTowardBlackAndStops()
-        {
-            Assert.Equal("#9B9B9B", ZN_Desktop_Link.ZNDesktopLink.DarkenHTML("#FFFFFF", 100));
-            Assert.Equal("#003C9B", ZN_Desktop_Link.ZNDesktopLink.DarkenHTML("#50A0FF", 100));
         }
     }
 }

@@ -50,7 +50,15 @@ namespace ZNDesktopLink.Tests
         public static void Click(object form, string control)
         {
             var target = Get<Control>(form, control);
-            typeof(Control).GetMethod("OnClick", Any).Invoke(target, new object[] { EventArgs.Empty });
+            Raise(target, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises one of the control's events through its On method, as the input would.
+        /// </summary>
+        public static void Raise(Control target, string onEvent, EventArgs args)
+        {
+            typeof(Control).GetMethod(onEvent, Any).Invoke(target, new object[] { args });
         }
     }
 }

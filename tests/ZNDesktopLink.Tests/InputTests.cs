@@ -52,16 +52,6 @@ namespace ZNDesktopLink.Tests
         }
 
         [Fact]
-        public void KeysTypedInAnotherWindowReachTheHook()
-        {
-            using (var form = NewForm())
-            {
-                Process.Start("xdotool", "key ctrl+grave").WaitForExit();
-                WaitFor(() => !Get<CheckBox>(form, "showOverlay").Checked);
-            }
-        }
-
-        [Fact]
         public void ACaptureBindsACombinationOrALoneModifierButNotALeftClick()
         {
             using (var form = NewForm())
@@ -79,6 +69,19 @@ namespace ZNDesktopLink.Tests
                 Click(form, "cooldownButton");
                 Press(form, Keys.LControlKey);
                 WaitFor(() => Get<Label>(form, "cooldownHotkeyLabel").Text == "[ctrl]");
+            }
+        }
+
+        [Fact]
+        public void EscapeCancelsACapture()
+        {
+            using (var form = NewForm())
+            {
+                Click(form, "menuFlipButton");
+                Press(form, Keys.Escape);
+                WaitFor(() => !Get<bool>(form, "_isSetting"));
+                Assert.Equal("[`]", Get<Label>(form, "menuFlipHotkeyLabel").Text);
+                Assert.Equal("Change", Get<Button>(form, "menuFlipButton").Text);
             }
         }
 

@@ -13,7 +13,7 @@ namespace ZN_Desktop_Link
     {
         /// <summary>
         /// Every stored setting and hotkey, by its registry value name. Values are strings:
-        /// hotkeys in the Keys.ToString() form, flags as "true" and "false".
+        /// hotkeys in the form Keys.ToString() gives on Windows, flags as "true" and "false".
         /// </summary>
         private Dictionary<string, string> key_codes;
         private ZNTextTemplate _text;
@@ -75,9 +75,7 @@ namespace ZN_Desktop_Link
             SetLanguage(CultureInfo.CurrentUICulture);
 
             // Defaults only fill the names that are not stored yet.
-            var defaults = typeof(ZNKeyTemplate).GetFields()
-                .Where(f => f.Name.EndsWith("Hotkey"))
-                .ToDictionary(f => f.Name, f => (string)f.GetValue(_keys));
+            var defaults = DefaultHotkeys();
             foreach (var flag in new[] { "showOverlay", "showGhostOverlay", "showGhostInfo", "showSanityOverlay", "showEvidence" })
                 defaults[flag] = "true";
             foreach (var flag in new[] { "showChecklistOverlay", "backTransparent", "twitchSafe", "resetTimerOnClick", "waitForPhasmoFocus", "hideOnPhasmoFocus", "acceptEULA" })
@@ -419,11 +417,19 @@ namespace ZN_Desktop_Link
         /// </summary>
         private void verifyResetButton_Click(object sender, EventArgs e)
         {
-            foreach (var field in typeof(ZNKeyTemplate).GetFields().Where(f => f.Name.EndsWith("Hotkey")))
-                key_codes[field.Name] = (string)field.GetValue(_keys);
+            foreach (var hotkey in DefaultHotkeys())
+                key_codes[hotkey.Key] = hotkey.Value;
             SetHotkeyLabels();
             SaveKeycodes();
             ShowPanel(settingsPanel);
+        }
+
+        /// <summary>
+        /// The language's default for every hotkey, by its stored name.
+        /// </summary>
+        private Dictionary<string, string> DefaultHotkeys()
+        {
+            return typeof(ZNKeyTemplate).GetFields().Where(f => f.Name.EndsWith("Hotkey")).ToDictionary(f => f.Name, f => (string)f.GetValue(_keys));
         }
 
         /**********/

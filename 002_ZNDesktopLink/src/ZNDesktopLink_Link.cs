@@ -302,7 +302,7 @@ namespace ZN_Desktop_Link
                 }
                 catch (WebException ex)
                 {
-                    CrashLogger.Log("Map download failed", ex);
+                    ZNSocket.LogCrash("Map download failed", ex);
                 }
             });
         }

@@ -15,7 +15,6 @@ namespace ZN_Desktop_Link
         private readonly string _url;
         public ZNSocket(string url) : base(url)
         {
-            // The address is kept here but nothing below reads it again.
             _url = url;
 
             // Güvenlik protokolü TLS 1.2 olarak ayarlanıyor
@@ -143,24 +142,28 @@ namespace ZN_Desktop_Link
         // Event handler’lar
         private void SafeOnOpen(object sender, EventArgs e)
         {
+            Console.WriteLine("Link open: " + _url);
         }
 
         private void SafeOnMessage(object sender, MessageEventArgs e)
         {
+            Console.WriteLine("Link message: " + e.Data);
         }
 
         private void SafeOnClose(object sender, CloseEventArgs e)
         {
+            Console.WriteLine("Link closed: " + _url + " " + e.Code + " " + e.Reason);
         }
 
         private void SafeOnError(object sender, WebSocketSharp.ErrorEventArgs e)
         {
+            Console.WriteLine("Link error: " + _url + " " + e.Message);
         }
 
         /// <summary>
         /// Basit konsol ve dosya loglama fonksiyonu
         /// </summary>
-        private void LogCrash(string message, Exception ex)
+        internal static void LogCrash(string message, Exception ex)
         {
             // Each entry is a timestamp, the message, the exception text and its stack trace,
             // followed by a blank line.

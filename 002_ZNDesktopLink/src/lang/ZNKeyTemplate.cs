@@ -53,7 +53,7 @@ namespace ZN_Desktop_Link.lang
         public string obamboHotkey;
 
         /// <summary>
-        /// The US defaults, in the form Keys.ToString() gives ("D1, Shift"). A language's ZNKey
+        /// The US defaults, in the form Keys.ToString() gives on Windows ("D1, Shift"). A language's ZNKey
         /// sets again the fields whose key sits elsewhere on its keyboard.
         /// </summary>
         public ZNKeyTemplate()

@@ -87,21 +87,26 @@ namespace ZN_Desktop_Link
         }
 
         /// <summary>
-        /// Recurses through the whole control tree, so nested labels scale as well. Each call
-        /// creates a new Font from the current size, so repeated scaling compounds.
+        /// Recurses through the whole control tree, so nested labels scale as well. Children are
+        /// scaled before their parent, so a child that takes its parent's font is scaled once.
+        /// Each call creates a new Font from the current size, so repeated scaling compounds.
         /// </summary>
         private void ScaleControlFont(Control control, float scaleFactor)
         {
+            foreach (Control child in control.Controls)
+            {
+                ScaleControlFont(child, scaleFactor);
+            }
+
+            Font font = control.Font;
             control.Font = new Font(
                 control.Font.FontFamily,
                 control.Font.Size * scaleFactor,
                 control.Font.Style
             );
-
-            foreach (Control child in control.Controls)
-            {
-                ScaleControlFont(child, scaleFactor);
-            }
+            // A font taken from the parent is still the parent's; only the control's own is freed.
+            if (font != control.Parent.Font)
+                font.Dispose();
         }
 
         private void scaleDownButton_Click(object sender, EventArgs e)

@@ -35,7 +35,11 @@ namespace ZN_Desktop_Link
         {
             item_font_size *= factor;
             foreach (Label label in items.Controls)
+            {
+                Font font = label.Font;
                 label.Font = new Font(label.Font.FontFamily, item_font_size, label.Font.Style);
+                font.Dispose();
+            }
         }
     }
 }

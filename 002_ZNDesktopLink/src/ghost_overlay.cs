@@ -175,7 +175,7 @@ namespace ZN_Desktop_Link
 
             // Real clicks wait 250 ms so a following double-click can cancel them. Calls from
             // infoNext/infoPrev pass (0,0) and skip the wait.
-            if (e.X != 0 && e.Y != 0)
+            if (e.X != 0 || e.Y != 0)
             {
                 // ghostLabel_DblClick sets this back to true during the delay. The single-click
                 // action is then dropped.
@@ -304,7 +304,9 @@ namespace ZN_Desktop_Link
             // included.
             _lastStyle = ((Label)sender).Font.Style;
             _lastHoverLabel = (Label)sender;
+            Font font = ((Label)sender).Font;
             ((Label)sender).Font = new Font(((Label)sender).Font, (_lastStyle | FontStyle.Bold));
+            font.Dispose();
         }
 
         private void ghostLabel_MouseLeave(object sender, EventArgs e)
@@ -318,7 +320,9 @@ namespace ZN_Desktop_Link
                 return;
             }
 
+            Font font = ((Label)sender).Font;
             ((Label)sender).Font = new Font(((Label)sender).Font, _lastStyle);
+            font.Dispose();
         }
 
         /// <summary>

@@ -145,15 +145,19 @@ namespace ZN_Desktop_Link
 
         private void sanityLabel_MouseEnter(object sender, EventArgs e)
         {
-            // Only one style is stored, and MouseLeave restores whatever the last MouseEnter
-            // saved.
             _lastStyle = ((Label)sender).Font.Style;
+            Font font = ((Label)sender).Font;
             ((Label)sender).Font = new Font(((Label)sender).Font, _lastStyle | FontStyle.Bold);
+            font.Dispose();
         }
 
         private void sanityLabel_MouseLeave(object sender, EventArgs e)
         {
-            ((Label)sender).Font = new Font(((Label)sender).Font, _lastStyle);
+            // MouseLeave restores the style that the label's selection gives it, so a label
+            // selected (or deselected) while hovered keeps that.
+            Font font = ((Label)sender).Font;
+            ((Label)sender).Font = new Font(((Label)sender).Font, _sanity_labels.IndexOf((Label)sender) == _idx ? FontStyle.Bold : FontStyle.Regular);
+            font.Dispose();
         }
 
         private void form_MouseDown(object sender, MouseEventArgs e)

@@ -25,6 +25,9 @@ namespace ZNDesktopLink.Tests
                 Get<CheckBox>(form, "transparentBackground").Checked = true;
                 Get<NumericUpDown>(form, "settingOpacity").Value = 70;
                 Click(form, "scaleUpButton");
+                // A label that takes its font from its panel is scaled once, not again after it.
+                var checklist = Get<checklist_overlay>(form, "checklist_form");
+                Assert.Equal(checklist.Font.Size * 1.1f, checklist.moveInstructions.Font.Size, 2);
             }
             using (var form = NewForm())
             {

@@ -155,6 +155,7 @@ namespace ZN_Desktop_Link.lang
                 key_codes.Add(val, config.GetValue(val).ToString());
             }
 
+            config.Close();
             return key_codes;
         }
 
@@ -184,9 +185,9 @@ namespace ZN_Desktop_Link.lang
         }
 
         /// <summary>
-        /// Turns a stored code into a label. The number of comma-separated parts sets the layout: 2
-        /// is "key, mod", 3 is "alt, ctrl, key" and 4 is "shift, alt, ctrl, key". The output puts
-        /// the key first, e.g. "key+ctrl+alt".
+        /// Turns a stored code into a label. The code has the key first and its modifiers after it,
+        /// as Keys.ToString() gives them ("Oemtilde, Shift, Control"). The label reads the parts
+        /// from last to first, so the modifiers come first, e.g. "ctrl+shift+`" as the labels show.
         /// </summary>
         public virtual string ParseKeyCode(string key_data)
         {
@@ -240,8 +241,8 @@ namespace ZN_Desktop_Link.lang
             {
                 _keys.TryGetValue(ctrl, out ctrl);
 
-                // When the mapped modifier is itself a modifier label, only the modifier is shown;
-                // with the base labels, "R, Shift" becomes "r+shift".
+                // When the key is itself a modifier (a lone modifier, "LShiftKey, Shift"), only the
+                // key is shown; with the base labels, "R, Shift" becomes "shift+r".
                 if (restricted_keys.Contains(ctrl))
                     key_data = ctrl;
                 else

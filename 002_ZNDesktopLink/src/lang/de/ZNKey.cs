@@ -20,7 +20,7 @@ namespace ZN_Desktop_Link.lang.de {
             bpmResetHotkey = System.Windows.Forms.Keys.D4.ToString();
 
             // Format "D1, Shift": the main key comes first and the modifier second. ParseKeyCode
-            // relies on that order and renders it as "1+umsch".
+            // relies on that order and renders it as "umsch+1".
             emf5Hotkey = System.Windows.Forms.Keys.D1.ToString() + ", " + System.Windows.Forms.Keys.Shift.ToString();
             ultravioletHotkey = System.Windows.Forms.Keys.D2.ToString() + ", " + System.Windows.Forms.Keys.Shift.ToString();
             writingHotkey = System.Windows.Forms.Keys.D3.ToString() + ", " + System.Windows.Forms.Keys.Shift.ToString();
@@ -30,7 +30,7 @@ namespace ZN_Desktop_Link.lang.de {
             spiritboxHotkey = System.Windows.Forms.Keys.D7.ToString() + ", " + System.Windows.Forms.Keys.Shift.ToString();
             resetHotkey = System.Windows.Forms.Keys.R.ToString() + ", " + System.Windows.Forms.Keys.Alt.ToString();
 
-            // Control+OemMinus shows as "-+strg", matching the German "[ctrl+-]" overlay hint.
+            // Control+OemMinus shows as "strg+-", matching the German "[ctrl+-]" overlay hint.
             overlayHotkey = System.Windows.Forms.Keys.OemMinus.ToString() + ", " + System.Windows.Forms.Keys.Control.ToString();
             ghostOverlayHotkey = System.Windows.Forms.Keys.OemMinus.ToString() + ", " + System.Windows.Forms.Keys.Alt.ToString();
             // Oemplus and Oem1 show as "+" and "ü". These are the two keys named in the German
@@ -125,7 +125,7 @@ namespace ZN_Desktop_Link.lang.de {
         }
 
         /// <summary>
-        /// Turns a stored hotkey string into a display label. "D1, Shift" becomes "1+umsch", and
+        /// Turns a stored hotkey string into a display label. "D1, Shift" becomes "umsch+1", and
         /// "D1" becomes "1".
         /// </summary>
         public override string ParseKeyCode(string key_data) {
@@ -166,7 +166,7 @@ namespace ZN_Desktop_Link.lang.de {
                     key_data = key_post;
                 } else {
                     // For stored defaults, key_data is the modifier and key_post is the main key,
-                    // so the label reads main+modifier. Example: "R, Alt" becomes "r+alt".
+                    // so the label reads modifier+main. Example: "R, Alt" becomes "alt+r".
                     key_data = key_data + "+" + key_post;
                 }
             }

@@ -31,15 +31,13 @@ namespace ZN_Desktop_Link
             }
         }
 
+        /// <summary>
+        /// The shown items are scaled with the overlay's other controls; items sent later take
+        /// this size.
+        /// </summary>
         public void ScaleItems(float factor)
         {
             item_font_size *= factor;
-            foreach (Label label in items.Controls)
-            {
-                Font font = label.Font;
-                label.Font = new Font(label.Font.FontFamily, item_font_size, label.Font.Style);
-                font.Dispose();
-            }
         }
     }
 }

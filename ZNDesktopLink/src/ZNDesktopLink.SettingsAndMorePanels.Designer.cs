@@ -22,7 +22,7 @@ namespace ZN_Desktop_Link
 
         #region Settings
 
-        private void InitializeComponentPart3()
+        private void InitializeSettingsAndMorePanels()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZNDesktopLink));
             this.showOverlayLabel.Location = new System.Drawing.Point(42, 190);

@@ -22,7 +22,7 @@ namespace ZN_Desktop_Link
         /// Expects every control to be constructed already; the end and settings panels stay hidden
         /// until Visible is set.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeRunningAndEndPanels()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ZNDesktopLink));
             dotsHotkeyLabel.TextAlign = ContentAlignment.MiddleLeft;

@@ -6,7 +6,7 @@ namespace ZN_Desktop_Link
 {
     partial class ZNDesktopLink
     {
-        private void InitializeComponentPart4()
+        private void InitializeEulaAndHelpPanels()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZNDesktopLink));
             // 

@@ -1333,9 +1333,9 @@ namespace ZN_Desktop_Link
             this.dotsHotkeyLabel.Size = new System.Drawing.Size(123, 22);
             this.dotsHotkeyLabel.TabIndex = 38;
             this.dotsHotkeyLabel.Text = "[shift+5]";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeRunningAndEndPanels();
+            this.InitializeSettingsAndMorePanels();
+            this.InitializeEulaAndHelpPanels();
         }
     }
 }

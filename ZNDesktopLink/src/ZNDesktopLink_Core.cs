@@ -51,8 +51,8 @@ namespace ZN_Desktop_Link
         /// <summary>
         /// Colours of ruled-out and hidden ghosts, derived from the text colour.
         /// </summary>
-        private string __not;
-        private string __hidden;
+        private string _not_color;
+        private string _hidden_color;
         private float def_ghost_font_size;
         private float def_evi_font_size;
         private const int min_scale = -5;
@@ -248,8 +248,8 @@ namespace ZN_Desktop_Link
 
             settingTextColor.Text = key_codes["textColor"];
             settingBackColor.Text = key_codes["backColor"];
-            __not = DarkenHTML(key_codes["textColor"], 100);
-            __hidden = DarkenHTML(key_codes["textColor"], 200);
+            _not_color = DarkenHTML(key_codes["textColor"], 100);
+            _hidden_color = DarkenHTML(key_codes["textColor"], 200);
             SetOverlayTextColor(key_codes["textColor"]);
             SetGhostOverlayTextColor(key_codes["textColor"]);
             SetSanityOverlayTextColor(key_codes["textColor"]);

@@ -873,8 +873,8 @@ namespace ZN_Desktop_Link
                 // Both fields are recomputed from the new text colour, with amounts 100 and 200,
                 // every time it changes. This must match the default handler or the two paths
                 // would leave different values.
-                __not = DarkenHTML(key_codes["textColor"], 100);
-                __hidden = DarkenHTML(key_codes["textColor"], 200);
+                _not_color = DarkenHTML(key_codes["textColor"], 100);
+                _hidden_color = DarkenHTML(key_codes["textColor"], 200);
 
                 SaveKeycodes();
             }
@@ -892,8 +892,8 @@ namespace ZN_Desktop_Link
 
             // These are recomputed here as well as in the picker, so resetting to the default
             // keeps both fields consistent with the new colour.
-            __not = DarkenHTML(key_codes["textColor"], 100);
-            __hidden = DarkenHTML(key_codes["textColor"], 200);
+            _not_color = DarkenHTML(key_codes["textColor"], 100);
+            _hidden_color = DarkenHTML(key_codes["textColor"], 200);
 
             SaveKeycodes();
         }

@@ -247,7 +247,7 @@ namespace ZN_Desktop_Link
                 if (!evidence_labels.TryGetValue(evidence.Key, out Label label)) continue;
                 string value = (string)evidence.Value;
                 good += value == "good" ? 1 : 0;
-                label.ForeColor = ColorTranslator.FromHtml(value == "good" ? "#80FF80" : value == "bad" ? __not : key_codes["textColor"]);
+                label.ForeColor = ColorTranslator.FromHtml(value == "good" ? "#80FF80" : value == "bad" ? _not_color : key_codes["textColor"]);
                 label.Font = new Font(label.Font.FontFamily, def_evi_font_size, value == "bad" ? FontStyle.Strikeout : FontStyle.Regular);
             }
             overlay_form.numEvidence.Text = string.Join("\r\n", Enumerable.Range(0, 3).Select(i => i < good ? "●" : "○"));
@@ -265,7 +265,7 @@ namespace ZN_Desktop_Link
                 if (!(ghost_overlay_form.ghostLayoutPanel.Controls[GhostKey(entry.Key) + "Label"] is Label label)) continue;
                 string value = (string)entry.Value;
                 label.ForeColor = ColorTranslator.FromHtml(
-                    value == "not" ? __not : value == "hidden" ? __hidden : value == "selected" ? "#80FF80" : value == "died" ? "#FF8080" : key_codes["textColor"]);
+                    value == "not" ? _not_color : value == "hidden" ? _hidden_color : value == "selected" ? "#80FF80" : value == "died" ? "#FF8080" : key_codes["textColor"]);
                 label.Font = new Font(label.Font.FontFamily, def_ghost_font_size, value == "not" ? FontStyle.Strikeout : FontStyle.Regular);
                 ghost_overlay_form.SetStyle(label);
             }

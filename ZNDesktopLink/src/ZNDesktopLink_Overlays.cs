@@ -49,7 +49,7 @@ namespace ZN_Desktop_Link
         private bool IsPlain(Label label)
         {
             string color = ToHTML(label.ForeColor);
-            return !label.Font.Strikeout && color != "#80FF80" && color != "#FF8080" && color != __not && color != __hidden;
+            return !label.Font.Strikeout && color != "#80FF80" && color != "#FF8080" && color != _not_color && color != _hidden_color;
         }
 
         private void SetOverlayTextColor(string html)
@@ -72,9 +72,9 @@ namespace ZN_Desktop_Link
         private void SetSanityOverlayTextColor(string html)
         {
             Color color = ColorTranslator.FromHtml(html);
-            foreach (var label in sanity_overlay_form.sanityLayoutPanel.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Label>()).Where(l => l.ForeColor == sanity_overlay_form.scolor))
+            foreach (var label in sanity_overlay_form.sanityLayoutPanel.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Label>()).Where(l => l.ForeColor == sanity_overlay_form.selected_color))
                 label.ForeColor = color;
-            sanity_overlay_form.scolor = color;
+            sanity_overlay_form.selected_color = color;
             sanity_overlay_form.sanityValue.ForeColor = color;
         }
 

@@ -12,8 +12,8 @@ namespace ZN_Desktop_Link
         public Screen _cur_screen = Screen.PrimaryScreen;
         private int _idx = -1;
 
-        public Color dcolor = Color.Gray;
-        public Color scolor = Color.White;
+        public Color unselected_color = Color.Gray;
+        public Color selected_color = Color.White;
 
         public string cur_sanity = "0";
 
@@ -105,10 +105,10 @@ namespace ZN_Desktop_Link
         {
             foreach (Label label in _sanity_labels)
             {
-                label.ForeColor = dcolor;
+                label.ForeColor = unselected_color;
                 label.Font = new Font(label.Font, FontStyle.Regular);
             }
-            ((Label)sender).ForeColor = scolor;
+            ((Label)sender).ForeColor = selected_color;
             ((Label)sender).Font = new Font(((Label)sender).Font, FontStyle.Bold);
             set_sanity_label(((Label)sender).Text);
             cur_sanity = ((Label)sender).Text;

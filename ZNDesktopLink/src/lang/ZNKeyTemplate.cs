@@ -191,30 +191,30 @@ namespace ZN_Desktop_Link.lang
         /// </summary>
         public virtual string ParseKeyCode(string key_data)
         {
-            string ctrl = null;
-            string shift = null;
-            string alt = null;
+            string second_last = null;
+            string fourth_last = null;
+            string third_last = null;
             string[] restricted_keys = new string[] { "ctrl", "rctrl", "shift", "rshift", "alt", "ralt" };
 
             // Each branch reassigns key_data to a single part, so at most one of the three
             // branches can apply.
             if (key_data.Split(',').Length == 2)
             {
-                ctrl = key_data.Split(',')[0].Trim();
+                second_last = key_data.Split(',')[0].Trim();
                 key_data = key_data.Split(',')[1].Trim();
             }
             if (key_data.Split(',').Length == 3)
             {
-                alt = key_data.Split(',')[0].Trim();
-                ctrl = key_data.Split(',')[1].Trim();
+                third_last = key_data.Split(',')[0].Trim();
+                second_last = key_data.Split(',')[1].Trim();
                 key_data = key_data.Split(',')[2].Trim();
             }
 
             if (key_data.Split(',').Length == 4)
             {
-                shift = key_data.Split(',')[0].Trim();
-                alt = key_data.Split(',')[1].Trim();
-                ctrl = key_data.Split(',')[2].Trim();
+                fourth_last = key_data.Split(',')[0].Trim();
+                third_last = key_data.Split(',')[1].Trim();
+                second_last = key_data.Split(',')[2].Trim();
                 key_data = key_data.Split(',')[3].Trim();
             }
 
@@ -222,31 +222,31 @@ namespace ZN_Desktop_Link.lang
             // up as an empty part in the joined label.
             _keys.TryGetValue(key_data, out key_data);
 
-            if(shift != null)
+            if(fourth_last != null)
             {
-                _keys.TryGetValue(shift, out shift);
-                _keys.TryGetValue(alt, out alt);
-                _keys.TryGetValue(ctrl, out ctrl);
+                _keys.TryGetValue(fourth_last, out fourth_last);
+                _keys.TryGetValue(third_last, out third_last);
+                _keys.TryGetValue(second_last, out second_last);
 
-                key_data = key_data + "+" + ctrl + "+" + alt + "+" + shift;
+                key_data = key_data + "+" + second_last + "+" + third_last + "+" + fourth_last;
             }
-            else if(alt != null)
+            else if(third_last != null)
             {
-                _keys.TryGetValue(alt, out alt);
-                _keys.TryGetValue(ctrl, out ctrl);
+                _keys.TryGetValue(third_last, out third_last);
+                _keys.TryGetValue(second_last, out second_last);
 
-                key_data = key_data + "+" + ctrl + "+" + alt;
+                key_data = key_data + "+" + second_last + "+" + third_last;
             }
-            else if (ctrl != null)
+            else if (second_last != null)
             {
-                _keys.TryGetValue(ctrl, out ctrl);
+                _keys.TryGetValue(second_last, out second_last);
 
                 // When the key is itself a modifier (a lone modifier, "LShiftKey, Shift"), only the
                 // key is shown; with the base labels, "R, Shift" becomes "shift+r".
-                if (restricted_keys.Contains(ctrl))
-                    key_data = ctrl;
+                if (restricted_keys.Contains(second_last))
+                    key_data = second_last;
                 else
-                    key_data = key_data + "+" + ctrl;
+                    key_data = key_data + "+" + second_last;
             }
 
             return key_data;

@@ -129,7 +129,7 @@ namespace ZN_Desktop_Link.lang.de {
         /// "D1" becomes "1".
         /// </summary>
         public override string ParseKeyCode(string key_data) {
-            string key_post = null;
+            string main_key = null;
             // These are translated labels, not Keys names, because they are compared after the
             // _keys lookup has been applied.
             string[] mod_keys = {
@@ -141,9 +141,9 @@ namespace ZN_Desktop_Link.lang.de {
                 "ralt"
             };
             // Only the first two comma parts are used; a third part is ignored. When there is a
-            // comma, key_post receives the first part and key_data the second.
+            // comma, main_key receives the first part and key_data the second.
             if(key_data.Split(new char[] { ',' }).Length > 1) {
-                key_post = key_data.Split(new char[] { ',' })[0].Trim();
+                main_key = key_data.Split(new char[] { ',' })[0].Trim();
                 key_data = key_data.Split(new char[] { ',' })[1].Trim();
             }
 
@@ -154,20 +154,20 @@ namespace ZN_Desktop_Link.lang.de {
                 key_data = key_translate;
             }
 
-            if (key_post != null) {
-                if (_keys.TryGetValue(key_post, out key_translate)) {
-                    key_post = key_translate;
+            if (main_key != null) {
+                if (_keys.TryGetValue(main_key, out key_translate)) {
+                    main_key = key_translate;
                 }
                 
-                // If the translated key_post is a modifier, the whole label is replaced by it and
+                // If the translated main_key is a modifier, the whole label is replaced by it and
                 // the other key is dropped, so "Control, D1" shows only "strg". The "Shift" in
                 // "D1, Shift" is the second part and so is not tested here.
-                if(mod_keys.Contains(key_post)) {
-                    key_data = key_post;
+                if(mod_keys.Contains(main_key)) {
+                    key_data = main_key;
                 } else {
-                    // For stored defaults, key_data is the modifier and key_post is the main key,
+                    // For stored defaults, key_data is the modifier and main_key the key itself,
                     // so the label reads modifier+main. Example: "R, Alt" becomes "alt+r".
-                    key_data = key_data + "+" + key_post;
+                    key_data = key_data + "+" + main_key;
                 }
             }
 

@@ -53,18 +53,19 @@ namespace ZN_Desktop_Link.lang.es
         }
 
         /// <summary>
-        /// The first comma-separated part is kept in alt_key and the second becomes the main key.
+        /// The first comma-separated part, the key, is kept in main_key and the second, its modifier,
+        /// takes key_data's place.
         /// Any further parts are ignored. Example: "D2, Shift" gives "shift+2".
         /// </summary>
         public override string ParseKeyCode(string key_data) {
-            string alt_key = null;
+            string main_key = null;
             // These must match the modifier labels in _keys exactly. Here that means
             // "shift"/"dshift", where the French map uses "maj".
             string[] single_keys = { "ctrl", "dctrl", "shift", "dshift", "alt", "dalt" };
 
             // Without a comma, the whole input is the key. A null input throws here.
             if (key_data.Split(',').Length > 1) {
-                alt_key = key_data.Split(',')[0].Trim();
+                main_key = key_data.Split(',')[0].Trim();
                 key_data = key_data.Split(',')[1].Trim();
             }
 
@@ -74,18 +75,18 @@ namespace ZN_Desktop_Link.lang.es
                 key_data = value;
             }
 
-            if (alt_key != null) {
-                if (_keys.TryGetValue(alt_key, out value)) {
-                    alt_key = value;
+            if (main_key != null) {
+                if (_keys.TryGetValue(main_key, out value)) {
+                    main_key = value;
                 }
 
                 // If the first part maps to a modifier label, only that label is returned.
                 // Example: "Alt, R" gives "alt".
-                if (single_keys.Contains(alt_key)) {
-                    key_data = alt_key;
+                if (single_keys.Contains(main_key)) {
+                    key_data = main_key;
                 }
                 else {
-                    key_data = key_data + "+" + alt_key;
+                    key_data = key_data + "+" + main_key;
                 }
             }
 

@@ -54,17 +54,18 @@ namespace ZN_Desktop_Link.lang.fr
         }
 
         /// <summary>
-        /// The first comma-separated part is kept in alt_key and the second becomes the main key.
+        /// The first comma-separated part, the key, is kept in main_key and the second, its modifier,
+        /// takes key_data's place.
         /// Anything after the second part is ignored. Example: "D1, Shift" gives key_data "maj" and
-        /// alt_key "&amp;&amp;", so the result is "maj+&amp;&amp;".
+        /// main_key "&amp;&amp;", so the result is "maj+&amp;&amp;".
         /// </summary>
         public override string ParseKeyCode(string key_data) {
-            string alt_key = null;
+            string main_key = null;
             string[] single_keys = { "ctrl", "dctrl", "maj", "dmaj", "alt", "dalt" };
 
             // Without a comma, the whole input is treated as the key. A null input throws here.
             if (key_data.Split(',').Length > 1) {
-                alt_key = key_data.Split(',')[0].Trim();
+                main_key = key_data.Split(',')[0].Trim();
                 key_data = key_data.Split(',')[1].Trim();
             }
 
@@ -74,18 +75,18 @@ namespace ZN_Desktop_Link.lang.fr
                 key_data = value;
             }
 
-            if (alt_key != null) {
-                if (_keys.TryGetValue(alt_key, out value)) {
-                    alt_key = value;
+            if (main_key != null) {
+                if (_keys.TryGetValue(main_key, out value)) {
+                    main_key = value;
                 }
 
                 // If the first part maps to a modifier label, only that label is returned and the
                 // second part is dropped. Example: "Control, Shift" gives "ctrl".
-                if (single_keys.Contains(alt_key)) {
-                    key_data = alt_key;
+                if (single_keys.Contains(main_key)) {
+                    key_data = main_key;
                 }
                 else {
-                    key_data = key_data + "+" + alt_key;
+                    key_data = key_data + "+" + main_key;
                 }
             }
 

@@ -127,37 +127,37 @@ namespace ZN_Desktop_Link.lang.tr
         /// </summary>
         public override string ParseKeyCode(string key_data)
         {
-            string ctrl = null;
+            string main_key = null;
             string[] restricted_keys = new string[] { "ctrl", "sctrl", "shift", "sshift", "alt", "altgr" };
 
             if (key_data.Split(',').Length > 1)
             {
-                // The variable named ctrl holds the first part, which is the key; key_data then
+                // main_key holds the first part, which is the key; key_data then
                 // holds the second part, the modifier.
-                ctrl = key_data.Split(',')[0].Trim();
+                main_key = key_data.Split(',')[0].Trim();
                 key_data = key_data.Split(',')[1].Trim();
             }
 
-            string _key;
+            string label;
 
-            if (_keys.TryGetValue(key_data, out _key))
+            if (_keys.TryGetValue(key_data, out label))
             {
-                key_data = _key;
+                key_data = label;
             }
 
-            if (ctrl != null)
+            if (main_key != null)
             {
-                if (_keys.TryGetValue(ctrl, out _key))
+                if (_keys.TryGetValue(main_key, out label))
                 {
-                    ctrl = _key;
+                    main_key = label;
                 }
 
                 // A lone modifier label replaces the whole text; otherwise the result is
                 // modifier+key, so "D1, Shift" gives "shift+1".
-                if (restricted_keys.Contains(ctrl))
-                    key_data = ctrl;
+                if (restricted_keys.Contains(main_key))
+                    key_data = main_key;
                 else
-                    key_data = key_data + "+" + ctrl;
+                    key_data = key_data + "+" + main_key;
             }
 
             return key_data;

@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 
 
 using System.Media;
+using WebSocketSharp;
 
 namespace ZN_Desktop_Link
 {
@@ -218,7 +219,7 @@ namespace ZN_Desktop_Link
                 // Set before closing so the close handler can tell a requested shutdown from a
                 // dropped connection.
                 try { _kill_gracefully = true; } catch { }
-                try { _ws.SafeClose(1000, "Desktop Link requested disconnect"); } catch { }
+                try { _ws.SafeClose((ushort)CloseStatusCode.Normal, "Desktop Link requested disconnect"); } catch { }
             }
 
             // Stop input worker loop and wake it up.

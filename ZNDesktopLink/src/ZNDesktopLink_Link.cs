@@ -209,7 +209,7 @@ namespace ZN_Desktop_Link
         {
             _ws.SafeSend("{\"action\":\"UNLINK\"}");
             _kill_gracefully = true;
-            _ws.SafeClose(1000, "Desktop Link requested disconnect");
+            _ws.SafeClose((ushort)CloseStatusCode.Normal, "Desktop Link requested disconnect");
             _linked = false;
             ShowOverlays(false);
             SetOverlaysDisabled(true);

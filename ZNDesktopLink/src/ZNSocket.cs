@@ -104,7 +104,7 @@ namespace ZN_Desktop_Link
             {
                 // Send is attempted only in the Open state, so a call while connecting, closing or
                 // closed returns false without logging.
-                if (this != null && this.ReadyState == WebSocketState.Open)
+                if (ReadyState == WebSocketState.Open)
                 {
                     Send(message);
                     return true;
@@ -128,7 +128,7 @@ namespace ZN_Desktop_Link
             try
             {
                 // When the socket is not alive, no close frame is sent and the call does nothing.
-                if (this != null && IsAlive)
+                if (IsAlive)
                 {
                     Close(code, reason);
                 }

@@ -56,7 +56,7 @@ namespace ZN_Desktop_Link_Updater
             }
             catch(Exception e)
             {
-                System.Console.WriteLine(e.Message + "");
+                Console.WriteLine(e.Message);
             }
 
         }

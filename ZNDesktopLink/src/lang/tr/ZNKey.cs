@@ -22,7 +22,7 @@ namespace ZN_Desktop_Link.lang.tr
             bpmResetHotkey = "D4";// "4";
             emf5Hotkey = "D1, Shift";// "Shift + 1";
             ultravioletHotkey = "D2, Shift";// "Shift + 2";
-            writingHotkey = "D3, Shift"; ;// "Shift + 3";
+            writingHotkey = "D3, Shift";// "Shift + 3";
             freezingHotkey = "D4, Shift";// "Shift + 4";
             dotsHotkey = "D5, Shift";// "Shift + 5";
             ghostorbsHotkey = "D6, Shift";// "Shift + 6";
